@@ -87,6 +87,28 @@ namespace AR_Probe_Demo_Software
 			ListComPorts();
 		}
 		
+		/// <summary>
+		/// Lists the number n of each port "COM" + n, n = 1 to 16, that opens now. A port that
+		/// throws on Open (missing or in use) is left out.
+		/// </summary>
+		private void ListComPorts()
+		{
+			Port.Items.Clear();
+			for (int n = 1; n <= 16; n++) {
+				try
+				{
+					using (System.IO.Ports.SerialPort trial = new System.IO.Ports.SerialPort("COM" + Conversions.ToString(n))) {
+						trial.Open();
+						trial.Close();
+					}
+					Port.Items.Add(Conversions.ToString(n));
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
+		
 		private void ExitToolStripMenuItem_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			Application.Exit();
@@ -285,6 +307,49 @@ namespace AR_Probe_Demo_Software
 				my_enable();
 				Interaction.MsgBox("Com Port Not Available", MsgBoxStyle.Critical, "Error");
 			}
+		}
+
+		/// <summary>
+		/// Reads the reply to the last command: X, Y, Z and the composite, separated by commas and
+		/// ended by CR. A reply without four values changes none of them.
+		/// </summary>
+		private void Timer2_Tick(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			try
+			{
+				Timer2.Enabled = false;
+				response = MSComm1.ReadExisting();
+				string[] values = Strings.Split(Strings.Replace(response, "\r", ""), ",");
+				if (values.Length == 4) {
+					respX = values[0];
+					respY = values[1];
+					respZ = values[2];
+					respC = values[3];
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		/// <summary>
+		/// Ends the start-up that my_enable begins: shows the model and units, then starts the poll
+		/// (Timer1) and both refresh timers.
+		/// </summary>
+		private void Timer3_Tick(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			Timer3.Enabled = false;
+			Model_Label.Text = model;
+			Model_Label.Visible = true;
+			Units.Visible = true;
+			C.Visible = true;
+			Timer1.Enabled = true;
+			Refresh1.Enabled = true;
+			Refresh2.Enabled = true;
+		}
+
+		private void Timer4_Tick(System.Object eventSender, System.EventArgs eventArgs)
+		{
 		}
 
 		/// <summary>
