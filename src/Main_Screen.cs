@@ -30,6 +30,8 @@ namespace AR_Probe_Demo_Software
 		{
             Load += new System.EventHandler(Main_Screen_Load);
             InitializeComponent();
+            // Mono raises no TextChanged when a drop-down list's selection changes.
+            Port.SelectedIndexChanged += new System.EventHandler(Port_TextChanged);
         }
 		
 		private void AboutToolStripMenuItem_Click(System.Object eventSender, System.EventArgs eventArgs)
