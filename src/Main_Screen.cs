@@ -178,6 +178,7 @@ namespace AR_Probe_Demo_Software
 				Timer4.Enabled = false;
 				Model_Label.Visible = false;
 				Zero.Visible = false;
+				my_port_select();
 				
 				Refresh1.Enabled = false;
 				Refresh2.Enabled = false;

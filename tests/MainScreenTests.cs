@@ -116,6 +116,7 @@ public class MainScreenTests
 			Pump(() => false, 1500);
 			Assert.Equal("Enable", form.Enable.Text);
 			Assert.True(form.Port.Enabled);
+			Assert.False(form.MSComm1.IsOpen, "the port stays open");
 			Assert.False(form.C.Visible || form.Units.Visible || form.X.Visible || form.Y.Visible || form.Z.Visible);
 			form.Port.Text = "3";
 			form.Enable.PerformClick();
