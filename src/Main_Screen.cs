@@ -45,7 +45,7 @@ namespace AR_Probe_Demo_Software
         /// </summary>
         public void Delay(float Seconds)
         {
-            System.Threading.Thread.Sleep(Convert.ToInt32((System.Math.Round((double) (Seconds * 1000.0f)))));
+            System.Threading.Thread.Sleep(Convert.ToInt32(System.Math.Round(Seconds * 1000.0f)));
         }
 		
 		private void Main_Screen_Load(System.Object eventSender, System.EventArgs eventArgs)
@@ -449,7 +449,7 @@ namespace AR_Probe_Demo_Software
 			int AscVal = Strings.Asc(Chr);
 			
 			//Numerics allowed
-			if ((AscVal >= (Int32) Microsoft.VisualBasic.Strings.Asc(" ") & AscVal <= (Int32) Microsoft.VisualBasic.Strings.Asc("/")) | (AscVal >= Convert.ToInt16(':') & AscVal <= Convert.ToInt16(255)))
+			if ((AscVal >= Strings.Asc(" ") & AscVal <= Strings.Asc("/")) | (AscVal >= Strings.Asc(":") & AscVal <= 255))
 				return false;
 			else
 				return true;
