@@ -427,7 +427,7 @@ namespace AR_Probe_Demo_Software
 					// axis_count still advances while state is false, so the next enable starts
 					// from whichever axis comes up. my_enable resets it to 0 to begin again at X.
 					if (axis_count < 2) {
-						axis_count = Convert.ToInt16(axis_count + 1);
+						axis_count++;
 					}
 					else {
 						axis_count = 0;
